@@ -23,7 +23,7 @@ namespace UnityEngine {
 		public Vector3 position, localPosition;
 		public Quaternion rotation;
 	}
-	public struct Vector3 { public float x, y, z; }
+	public struct Vector3 { public float y, z; }
 	public struct Quaternion {}
 	public static class Mathf {
 		public static float Clamp(float value, float min, float max) { return Math.Clamp(value, min, max); }
